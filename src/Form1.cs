@@ -39,14 +39,15 @@ namespace Registrar_arquivos
             {
                 this.Close();
             }
-            // Backslashes become forward slashes, so C:\a\b.txt is sent as upload/C:/a/b.txt.
+            // Backslashes become forward slashes and the path is URL-encoded, so C:\a\b 1.txt is sent as
+            // upload/C%3A/a/b%201.txt.
             string[] strArray = Strings.Split(path, @"\", -1, CompareMethod.Binary);
             if (strArray.Length > 1)
             {
                 path = strArray[0];
                 for (int index = 1; index < strArray.Length; index++)
                     path = path + "/" + strArray[index];
-                this.WebBrowser1.Navigate("http://localhost:3000/upload/" + path);
+                this.WebBrowser1.Navigate("http://localhost:3000/upload/" + Uri.EscapeDataString(path).Replace("%2F", "/"));
             }
             else
             {
@@ -69,7 +70,7 @@ namespace Registrar_arquivos
                     path = strArray[0];
                     for (int index = 1; index < strArray.Length; index++)
                         path = path + "/" + strArray[index];
-                    this.WebBrowser1.Navigate("http://localhost:3000/upload/" + path);
+                    this.WebBrowser1.Navigate("http://localhost:3000/upload/" + Uri.EscapeDataString(path).Replace("%2F", "/"));
                 }
                 ++this.num;
             }

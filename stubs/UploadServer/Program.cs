@@ -21,7 +21,7 @@ namespace UploadServer
             while (true)
             {
                 HttpListenerContext context = listener.GetContext();
-                string url = context.Request.Url.AbsolutePath;
+                string url = context.Request.RawUrl.Split('?')[0];
                 string path = url.StartsWith("/upload/") ? Uri.UnescapeDataString(url.Substring("/upload/".Length)) : null;
                 string page;
                 if (context.Request.HttpMethod == "GET" && path != null && File.Exists(path))
