@@ -48,15 +48,12 @@ namespace Registrar_arquivos {
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set {
-                global::System.Windows.Forms.WebBrowserDocumentCompletedEventHandler obj = WebBrowser1_DocumentCompleted;
-                var temp = this._WebBrowser1;
-                if ((temp != null)) {
-                    temp.DocumentCompleted -= obj;
+                if ((this._WebBrowser1 != null)) {
+                    this._WebBrowser1.DocumentCompleted -= WebBrowser1_DocumentCompleted;
                 }
                 this._WebBrowser1 = value;
-                temp = this._WebBrowser1;
-                if ((temp != null)) {
-                    temp.DocumentCompleted += obj;
+                if ((this._WebBrowser1 != null)) {
+                    this._WebBrowser1.DocumentCompleted += WebBrowser1_DocumentCompleted;
                 }
             }
         }

@@ -27,9 +27,7 @@ namespace Registrar_arquivos.My {
         public static MySettings Default {
             get {
                 if ((addedHandler == false)) {
-                    object obj = addedHandlerLockObject;
-                    global::Microsoft.VisualBasic.CompilerServices.ObjectFlowControl.CheckForSyncLockOnValueType(obj);
-                    lock (obj) {
+                    lock (addedHandlerLockObject) {
                         if ((addedHandler == false)) {
                             My.MyProject.Application.Shutdown += new global::Microsoft.VisualBasic.ApplicationServices.ShutdownEventHandler(AutoSaveSettings);
                             addedHandler = true;
