@@ -41,7 +41,7 @@ namespace Registrar_arquivos
             }
             // Backslashes become forward slashes and the path is URL-encoded, so C:\a\b 1.txt is sent as
             // upload/C%3A/a/b%201.txt.
-            string[] strArray = Strings.Split(path, @"\", -1, CompareMethod.Binary);
+            string[] strArray = Strings.Split(path, @"\");
             if (strArray.Length > 1)
             {
                 path = strArray[0];
@@ -64,7 +64,7 @@ namespace Registrar_arquivos
             if (this.num < this.arquivos.Length)
             {
                 string path = this.arquivos[this.num];
-                string[] strArray = Strings.Split(path, @"\", -1, CompareMethod.Binary);
+                string[] strArray = Strings.Split(path, @"\");
                 if (strArray.Length > 1)
                 {
                     path = strArray[0];
