@@ -1,7 +1,6 @@
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using System;
-using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 
 namespace Registrar_arquivos

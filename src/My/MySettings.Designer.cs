@@ -1,9 +1,5 @@
 #pragma warning disable 1591
 
-using System;
-using System.Runtime.CompilerServices;
-using System.Diagnostics;
-
 namespace Registrar_arquivos.My {
     
     
